@@ -9,7 +9,7 @@ class Connection(socketserver.StreamRequestHandler):
         while header := self.rfile.read(8):
             data = self.rfile.read(int.from_bytes(header[2:4], 'big') - 8)
             if header[0] == 0x12:
-                body = bytes.fromhex('00000b000601001100 01ff 100000000000 02')
+                body = bytes.fromhex('00000b0006 0100110001 ff 100000000000 02')
             elif header[0] == 0x10:
                 at, size = struct.unpack_from('<HH', data, 68)
                 self.database = sqlite3.connect(data[at:at + 2 * size].decode('utf-16le'), isolation_level=None)
